@@ -1,0 +1,25 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using WpfApp2.Configuration;
+using WpfApp2.Core;
+using WpfApp2.Core.Security;
+using WpfApp2.Core.Security.Audit;
+using WpfApp2.Features.QuickActions;
+using WpfApp2.Views.Premium;
+using WpfApp2.Services.HardwareInfo;
+using Serilog;
+using WpfApp2.Services.PremiumService;
+using WpfApp2.Services.SystemTools;
+
+namespace WpfApp2.Services;
+
+/// <summary>
+/// Good comes first, so the zero default reports no issue found.
+/// </summary>
+public enum IssueSeverity
+{
+    Good,
+    Info,
+    Warning,
+    Error
+}

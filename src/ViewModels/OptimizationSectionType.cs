@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using System.Windows;
+using WpfApp2.ViewModels;
+
+namespace WpfApp2.ViewModels;
+
+public enum OptimizationSectionType
+{
+    /// <summary>
+    /// General is zero and is the default section.
+    /// </summary>
+    General,
+    Privacy,
+    Security,
+    Tasks,
+    Power,
+    Services
+}
