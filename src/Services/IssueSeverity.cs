@@ -5,11 +5,8 @@ using WpfApp2.Core;
 using WpfApp2.Core.Security;
 using WpfApp2.Core.Security.Audit;
 using WpfApp2.Features.QuickActions;
-using WpfApp2.Views.Premium;
-using WpfApp2.Services.HardwareInfo;
 using Serilog;
 using WpfApp2.Services.PremiumService;
-using WpfApp2.Services.SystemTools;
 
 namespace WpfApp2.Services;
 

@@ -1,8 +1,6 @@
-using System.Management;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using Serilog;
-using WpfApp2.Services.Experimental;
 
 namespace WpfApp2.Services;
 

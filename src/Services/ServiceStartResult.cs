@@ -1,8 +1,6 @@
 using System.Runtime.Versioning;
 using System.ServiceProcess;
 using Serilog;
-using WpfApp2.Services.Experimental;
-using WpfApp2.Services.HardwareInfo;
 using WpfApp2.Services.PremiumService;
 
 namespace WpfApp2.Services;

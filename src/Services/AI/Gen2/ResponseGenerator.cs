@@ -3,14 +3,7 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows;
-using WpfApp2.Services.PerformanceMonitoring;
-using WpfApp2.Services.Auth;
-using WpfApp2.Services.HardwareInfo;
 using WpfApp2.Services.PremiumService;
-using WpfApp2.Services.SystemTools;
-using WpfApp2.Views.Free;
-using WpfApp2.Views.Premium;
-using Opt.Services.Observability;
 
 namespace WpfApp2.Services.AI.Gen2;
 
