@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows;
-using WpfApp2.ViewModels;
 
 namespace WpfApp2.ViewModels;
 

@@ -7,7 +7,6 @@ using WpfApp2.Services;
 using WpfApp2.Services.PremiumService;
 using WpfApp2.ViewModels;
 using WpfApp2.Views;
-using WpfApp2.Features.QuickActions;
 
 namespace WpfApp2.Features.QuickActions;
 
